@@ -64,12 +64,16 @@ public class TarefasTests : IClassFixture<Servidor>
         return await resposta.Content.ReadAsStringAsync();
     }
 
-    /// <summary>Posts the page's form back with the page's hidden fields and the given fields.</summary>
+    /// <summary>
+    /// Posts the page's form back with its hidden fields and the given fields: a name that starts
+    /// with "__" is a page field (__EVENTTARGET), any other a control in cphConteudoPrincipal.
+    /// </summary>
     private Task<HttpResponseMessage> Postar(string pagina, string html, params (string, string)[] campos)
     {
         var formulario = Regex.Matches(html, "<input type=\"hidden\" name=\"(__\\w+)\" id=\"\\w+\" value=\"([^\"]*)\"")
             .ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Value);
-        foreach (var (nome, valor) in campos) formulario["ctl00$cphConteudoPrincipal$" + nome] = valor;
+        foreach (var (nome, valor) in campos)
+            formulario[nome.StartsWith("__") ? nome : "ctl00$cphConteudoPrincipal$" + nome] = valor;
         return servidor.Http.PostAsync(pagina, new FormUrlEncodedContent(formulario));
     }
 
